@@ -12,8 +12,8 @@ namespace UniqueTextCharacter
             string bData = string.Empty;
             foreach (string fileName in Directory.GetFiles(@".\", "*.*"))
             {
-                // The match is case-sensitive, so files ending in .HTML or .PHP are skipped.
-                if (fileName.EndsWith(".html") || fileName.EndsWith(".ver") || fileName.EndsWith(".php"))
+                // The match ignores case, as on Windows, so files ending in .HTML or .PHP are read too.
+                if (fileName.EndsWith(".html", StringComparison.OrdinalIgnoreCase) || fileName.EndsWith(".ver", StringComparison.OrdinalIgnoreCase) || fileName.EndsWith(".php", StringComparison.OrdinalIgnoreCase))
                 {
                     using (StreamReader steam = new StreamReader(fileName, Encoding.GetEncoding("UTF-8"))) bData += steam.ReadToEnd();
                 }
@@ -21,11 +21,15 @@ namespace UniqueTextCharacter
             HashSet<char> hash = new HashSet<char>();
             foreach (char c in bData) hash.Add(c);
             List<char> list = new List<char>(hash);
+            list.RemoveAll(char.IsSurrogate);
             // Orders by UTF-16 code unit, so characters outside the Basic Multilingual Plane
-            // appear as separate surrogate halves.
+            // are taken out above and appended whole, by code point, after the loop below.
             list.Sort();
             string mystring = "";
             foreach (char c in list) mystring += c;
+            SortedSet<int> codePoints = new SortedSet<int>();
+            for (int i = 0; i < bData.Length - 1; i++) if (char.IsSurrogatePair(bData[i], bData[i + 1])) codePoints.Add(char.ConvertToUtf32(bData[i], bData[i + 1]));
+            foreach (int codePoint in codePoints) mystring += char.ConvertFromUtf32(codePoint);
             Console.WriteLine(mystring);
         }
     }
