@@ -15,7 +15,7 @@ namespace UniqueTextCharacter
                 // The match ignores case, as on Windows, so files ending in .HTML or .PHP are read too.
                 if (fileName.EndsWith(".html", StringComparison.OrdinalIgnoreCase) || fileName.EndsWith(".ver", StringComparison.OrdinalIgnoreCase) || fileName.EndsWith(".php", StringComparison.OrdinalIgnoreCase))
                 {
-                    using (StreamReader steam = new StreamReader(fileName, Encoding.GetEncoding("UTF-8"))) bData += steam.ReadToEnd();
+                    using (StreamReader stream = new StreamReader(fileName, Encoding.GetEncoding("UTF-8"))) bData += stream.ReadToEnd();
                 }
             }
             HashSet<char> hash = new HashSet<char>();
