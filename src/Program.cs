@@ -9,17 +9,17 @@ namespace UniqueTextCharacter
     {
         static void Main(string[] args)
         {
-            string bData = string.Empty;
+            string text = string.Empty;
             foreach (string fileName in Directory.GetFiles(@".\", "*.*"))
             {
                 // The match ignores case, as on Windows, so files ending in .HTML or .PHP are read too.
                 if (fileName.EndsWith(".html", StringComparison.OrdinalIgnoreCase) || fileName.EndsWith(".ver", StringComparison.OrdinalIgnoreCase) || fileName.EndsWith(".php", StringComparison.OrdinalIgnoreCase))
                 {
-                    using (StreamReader stream = new StreamReader(fileName, Encoding.GetEncoding("UTF-8"))) bData += stream.ReadToEnd();
+                    using (StreamReader stream = new StreamReader(fileName, Encoding.GetEncoding("UTF-8"))) text += stream.ReadToEnd();
                 }
             }
             HashSet<char> hash = new HashSet<char>();
-            foreach (char c in bData) hash.Add(c);
+            foreach (char c in text) hash.Add(c);
             List<char> list = new List<char>(hash);
             list.RemoveAll(char.IsSurrogate);
             // Orders by UTF-16 code unit, so characters outside the Basic Multilingual Plane
@@ -28,7 +28,7 @@ namespace UniqueTextCharacter
             string mystring = "";
             foreach (char c in list) mystring += c;
             SortedSet<int> codePoints = new SortedSet<int>();
-            for (int i = 0; i < bData.Length - 1; i++) if (char.IsSurrogatePair(bData[i], bData[i + 1])) codePoints.Add(char.ConvertToUtf32(bData[i], bData[i + 1]));
+            for (int i = 0; i < text.Length - 1; i++) if (char.IsSurrogatePair(text[i], text[i + 1])) codePoints.Add(char.ConvertToUtf32(text[i], text[i + 1]));
             foreach (int codePoint in codePoints) mystring += char.ConvertFromUtf32(codePoint);
             Console.WriteLine(mystring);
         }
