@@ -25,12 +25,12 @@ namespace UniqueTextCharacter
             // Orders by UTF-16 code unit, so characters outside the Basic Multilingual Plane
             // are taken out above and appended whole, by code point, after the loop below.
             list.Sort();
-            string mystring = "";
-            foreach (char c in list) mystring += c;
+            string characters = "";
+            foreach (char c in list) characters += c;
             SortedSet<int> codePoints = new SortedSet<int>();
             for (int i = 0; i < text.Length - 1; i++) if (char.IsSurrogatePair(text[i], text[i + 1])) codePoints.Add(char.ConvertToUtf32(text[i], text[i + 1]));
-            foreach (int codePoint in codePoints) mystring += char.ConvertFromUtf32(codePoint);
-            Console.WriteLine(mystring);
+            foreach (int codePoint in codePoints) characters += char.ConvertFromUtf32(codePoint);
+            Console.WriteLine(characters);
         }
     }
 }
